@@ -1,0 +1,62 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class StartTests : clsUiTest
+{
+    [Fact]
+    public void StartsWithOnlyTheMenuAndExits()
+    {
+        frmPreferences.LastOpenDB = "";
+        bool menuOnly = false;
+        Timer timer = new Timer();
+        timer.Interval = 100;
+        timer.Tick += (sender, e) =>
+        {
+            timer.Stop();
+            Main = (frmMain)Application.OpenForms["frmMain"];
+            menuOnly = Main.MainMenuStrip.Visible && !Find<TextBox>("txtInput1").Visible && !Find<Button>("btnAdd").Visible && !Find<ComboBox>("cboCustomer").Visible;
+            Menu("mnuFileExit");
+        };
+        timer.Start();
+
+        frmMain.Main();
+
+        Assert.True(menuOnly);
+        Assert.True(Main.IsDisposed);
+    }
+
+    [Fact]
+    public void OpensTheChosenDatabaseFromTheDatabasesFolder()
+    {
+        Start(null);
+        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Databases"));
+        DBFile = MakeDB(Seed, Path.Combine(Application.StartupPath, "Databases", "Shop.accdb"));
+        // a bare file name is taken from the folder that the dialog starts in
+        AnswerFileDialog("Shop.accdb");
+
+        Menu("mnuFileOpen");
+
+        Assert.Equal("ORDERS", Find<Label>("lblTitle").Text);
+        Assert.Equal(2, Grid.Rows.Count);
+        Assert.Equal(DBFile, frmPreferences.LastOpenDB);
+    }
+
+    [Fact]
+    public void AboutShowsTheAboutMessage()
+    {
+        Start(null);
+        Menu("aboutToolStripMenuItem");
+        Assert.StartsWith("Etsy Order Tracker made by", Assert.Single(Messages));
+    }
+
+    [Fact]
+    public void EditWithNoRowSelectedSaysSo()
+    {
+        Start();
+        Grid.ClearSelection();
+        Click("btnEdit");
+        Assert.Equal(new[] { "Please Select a value to edit" }, Messages);
+    }
+}
