@@ -80,6 +80,7 @@ public partial class frmReports : Form
         SaveFileDialog dialog = new SaveFileDialog();
         dialog.Title = "Save the report";
         dialog.Filter = "CSV files (*.csv)|*.csv|All files (*.*)|*.*";
+        dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
         dialog.FileName = mReport + ".csv";
         if (dialog.ShowDialog() == DialogResult.OK)
         {

@@ -30,17 +30,31 @@ public class StartTests : clsUiTest
     [Fact]
     public void OpensTheChosenDatabaseFromTheDatabasesFolder()
     {
-        Start(null);
-        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Databases"));
-        DBFile = MakeDB(Seed, Path.Combine(Application.StartupPath, "Databases", "Shop.accdb"));
-        // a bare file name is taken from the folder that the dialog starts in
-        AnswerFileDialog("Shop.accdb");
+        // the Databases folder beside the running exe, here the test host's, made for this test
+        string folder = Path.Combine(Application.StartupPath, "Databases");
+        bool made = !Directory.Exists(folder);
+        Directory.CreateDirectory(folder);
+        try
+        {
+            Start(null);
+            DBFile = MakeDB(Seed, Path.Combine(folder, "Shop.accdb"));
+            // a bare file name is taken from the folder that the dialog starts in
+            AnswerFileDialog("Shop.accdb");
 
-        Menu("mnuFileOpen");
+            Menu("mnuFileOpen");
 
-        Assert.Equal("ORDERS", Find<Label>("lblTitle").Text);
-        Assert.Equal(2, Grid.Rows.Count);
-        Assert.Equal(DBFile, frmPreferences.LastOpenDB);
+            Assert.Equal("ORDERS", Find<Label>("lblTitle").Text);
+            Assert.Equal(2, Grid.Rows.Count);
+            Assert.Equal(DBFile, frmPreferences.LastOpenDB);
+        }
+        finally
+        {
+            File.Delete(Path.Combine(folder, "Shop.accdb"));
+            if (made)
+            {
+                Directory.Delete(folder);
+            }
+        }
     }
 
     [Fact]
