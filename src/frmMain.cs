@@ -220,7 +220,7 @@ public class frmMain : Form {
         // spelling passes.
         if (this.txtInput1.Text.ToLower() == "shipping cost" || this.txtInput1.Text.ToLower() == "paypal fee.")
         {
-            clsUtilities.ShowMessage("Added expense cannot be paypal fee or Shipping cost");
+            MessageBox.Show("Added expense cannot be paypal fee or Shipping cost");
             return false;
         }
         if ((clsValidate.validateInput(this.txtInput1, out type) == false)) {
@@ -815,7 +815,7 @@ public class frmMain : Form {
         // current row.
         if (this.gridView.SelectedRows.Count == 0)
         {
-            clsUtilities.ShowMessage("Please Select a value to edit");
+            MessageBox.Show("Please Select a value to edit");
             return;
         }
         // The tab name decides which table the edit applies to. It must match the values set by

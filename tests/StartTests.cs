@@ -70,7 +70,10 @@ public class StartTests : clsUiTest
     {
         Start();
         Grid.ClearSelection();
+        Type("9");
         Click("btnEdit");
-        Assert.Equal(new[] { "Please Select a value to edit" }, Messages);
+        Assert.Equal(new[] { "Please Select a value to edit" }, MessageBoxes);
+        Assert.Empty(Messages);
+        Assert.Empty(Query("SELECT * FROM expense WHERE ExpenseAmount = 9").Rows);
     }
 }

@@ -149,8 +149,8 @@ public class TabTests : clsUiTest
         Type(null, null, "12/02/1989", "note");
         Click("btnAdd");
 
-        Assert.Equal(new[] { "Added expense cannot be paypal fee or Shipping cost", "Added expense cannot be paypal fee or Shipping cost", "Please enter an expense type",
-            "Please select an OrderID for the new expense", "Please enter an expense amount between 1 and 9,999,999", "Please enter an expense note (if none enter none)", "Please enter a valid date" }, Messages);
+        Assert.Equal(new[] { "Added expense cannot be paypal fee or Shipping cost", "Added expense cannot be paypal fee or Shipping cost", "OrderID change will only have an effect when adding a new Expense" }, MessageBoxes);
+        Assert.Equal(new[] { "Please enter an expense type", "Please select an OrderID for the new expense", "Please enter an expense amount between 1 and 9,999,999", "Please enter an expense note (if none enter none)", "Please enter a valid date" }, Messages);
         Assert.Equal(4, Query("SELECT * FROM expense").Rows.Count);
     }
 }

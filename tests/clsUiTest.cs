@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +13,8 @@ using Xunit;
 
 /// <summary>
 /// Drives the real forms: the dialogs open with ShowDialog, so a WinForms timer answers them,
-/// recording and closing each frmMessageBox and handing every other dialog to the next answer.
+/// recording and closing each frmMessageBox and Mono's MessageBox form and handing every other
+/// dialog to the next answer.
 /// </summary>
 public abstract class clsUiTest : IDisposable
 {
@@ -24,6 +26,8 @@ public abstract class clsUiTest : IDisposable
         "INSERT INTO expense (OrderID, ExpenseType, ExpenseAmount) VALUES (1, 'PayPal fee.', 0.88), (1, 'Shipping Cost', 5), (2, 'PayPal fee.', 1.33), (2, 'Shipping Cost', 7.5);";
 
     protected List<string> Messages = new List<string>();
+    // the texts of the MessageBox.Show boxes
+    protected List<string> MessageBoxes = new List<string>();
     protected frmMain Main;
     protected string DBFile;
     private Queue<Action<Form>> mAnswers = new Queue<Action<Form>>();
@@ -172,6 +176,7 @@ public abstract class clsUiTest : IDisposable
             }
             else if (form.GetType().Name == "MessageBoxForm")
             {
+                MessageBoxes.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
                 mAnswered.Add(form);
                 form.Close();
             }
