@@ -1,13 +1,13 @@
 using System;
 
 /// <summary>
-/// A row of the expenses table; clsOrder tells an order's shipping cost and PayPal fee apart by
+/// A row of the expense table; clsOrder tells an order's shipping cost and PayPal fee apart by
 /// ExpenseType.
 /// </summary>
 class clsExpense {
     #region Public Fields
     public int ID;
-    public static string DBName = "expenses";
+    public static string DBName = "expense";
     #endregion
     #region Private Fields
     // private fields for editing on the actual form

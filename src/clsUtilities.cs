@@ -78,7 +78,7 @@ class clsUtilities
             //single quotation is just the start of a quotation, especially if it were within data
             //that also included single commas.
             formattedValue = formattedValue.Replace("\"", "\"\"");
-            returnCsvStringBuilder.Append(columnKey.ColumnName);
+            returnCsvStringBuilder.Append(formattedValue);
 
             returnCsvStringBuilder.Append("\"");
 

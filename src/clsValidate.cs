@@ -135,9 +135,13 @@ class clsValidate
             return false;
         }
 
-        // Boolean.Parse accepts only "true" or "false" in any case. Other text throws
-        // FormatException instead of returning false.
-        userInput = Boolean.Parse(txtInput.Text);
+        // Only "true" or "false" in any case pass; other text returns false like the other
+        // overloads.
+        if (!(Boolean.TryParse(txtInput.Text, out userInput)))
+        {
+            txtInput.Focus();
+            return false; // helps in avoiding unwanted errors
+        }
 
         return true;
     }

@@ -142,8 +142,11 @@ class clsdataViewInterface
         data = main.DB.loadDataSet(sql);
         // The grid takes its columns from whatever the report query selects.
         view.AutoGenerateColumns = true;
-        // If loadDataSet hit a database error the set has no tables, and Tables[0] throws.
-        view.DataSource = data.Tables[0];
+        // If loadDataSet hit a database error the set has no tables, and the grid stays empty.
+        if (data.Tables.Count > 0)
+        {
+            view.DataSource = data.Tables[0];
+        }
 
         conn.Close();
     }

@@ -83,8 +83,8 @@ public partial class frmAddCustomer : Form
             clsUtilities.ShowMessage("Please enter a valid customer zip code");
             return false;
         }
-        // customerZip is the integer's text, so it never carries leading zeros.
-        customerZip = zip.ToString();
+        // customerZip is the text as typed, so leading zeros are kept.
+        customerZip = txtCustomerZip.Text;
 
 
         return true;
@@ -138,20 +138,20 @@ public partial class frmAddCustomer : Form
 
     #region Events
     /// <summary>
-    /// The main form is re-enabled before the add is tried, so it stays enabled even when
-    /// validation fails and this form stays open.
+    /// The main form is re-enabled and raised only after a successful add; when validation fails
+    /// this form stays open.
     /// </summary>
     private void btnAdd_Click(object sender, EventArgs e)
     {
 
 
-        // close up shop
-        main.Enabled = true;
-        main.TopMost = true;
         // The form closes only after a successful add; otherwise it stays open for correction
         // after the message.
         if (addCustomer())
         {
+            // close up shop
+            main.Enabled = true;
+            main.BringToFront();
             this.Close();
         }
     }

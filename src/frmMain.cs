@@ -203,7 +203,7 @@ public class frmMain : Form {
             clsUtilities.ShowMessage("Please enter a valid customer zip code", "Etsy Order Tracker Message");
             return false;
         }
-        customerZip = zip.ToString();
+        customerZip = this.txtInput5.Text;
         return true;
     }//end validateCustomer
 
@@ -751,9 +751,24 @@ public class frmMain : Form {
         if ((this.gridDataReady() == false)) {
             return;
         }
+        string type;
+        decimal amount;
+        DateTime date;
+        if ((clsValidate.validateInput(this.txtInput1, out type) == false)) {
+            clsUtilities.ShowMessage("Please enter an expense type", "Etsy Order Tracker Message");
+            return;
+        }
+        if ((clsValidate.validateInput(this.txtInput2, 0, 9999999, out amount) == false)) {
+            clsUtilities.ShowMessage("Please enter an expense amount between 1 and 9,999,999", "Etsy Order Tracker Message");
+            return;
+        }
+        if ((clsValidate.validateInput(this.txtInput3, DateTime.Parse("01/01/1990"), DateTime.Parse("01/01/2150"), out date) == false)) {
+            clsUtilities.ShowMessage("Please enter a valid date", "Etsy Order Tracker Message");
+            return;
+        }
         this.mExpenses = mDB.loadObjects("select * from expense", typeof(clsExpense));
         clsExpense expense = ((clsExpense)(this.getGridObject()));
-        this.mExpenses = this.mDB.loadObjects(("UPDATE expense SET ExpenseType = " + (clsSQL.ToSql(txtInput1.Text) + (", ExpenseAmount = " + (clsSQL.ToSql(txtInput2.Text) + (", ExpenseDate = " + (clsSQL.ToSql(txtInput3.Text) + (", ExpenseNotes = " + (clsSQL.ToSql(txtInput4.Text) + ("WHERE ID = " + clsSQL.ToSql(expense.ID)))))))))), typeof(clsInventory));
+        this.mDB.modifyDB(("UPDATE expense SET ExpenseType = " + (clsSQL.ToSql(type) + (", ExpenseAmount = " + (clsSQL.ToSql(amount) + (", ExpenseDate = " + (clsSQL.ToSql(date) + (", ExpenseNotes = " + (clsSQL.ToSql(txtInput4.Text) + (" WHERE ID = " + clsSQL.ToSql(expense.ID)))))))))));
         mExpenses = mDB.loadObjects("select * from expense", typeof(clsExpense));
         this.displayExpenses();
         this.txtInput1.Clear();
@@ -788,9 +803,12 @@ public class frmMain : Form {
         if ((this.gridDataReady() == false)) {
             return;
         }
+        if ((this.validateInventory() == false)) {
+            return;
+        }
         this.mInventory = mDB.loadObjects("select * from inventory", typeof(clsInventory));
         clsInventory inventory = ((clsInventory)(this.getGridObject()));
-        this.mDB.modifyDB("UPDATE inventory SET Description = " + (clsSQL.ToSql(txtInput1.Text) + (", CurrentPrice = " + (clsSQL.ToSql(txtInput2.Text) + (", DateMade = " + (clsSQL.ToSql(txtInput3.Text) + ("WHERE ID = " + clsSQL.ToSql(inventory.ID))))))));
+        this.mDB.modifyDB("UPDATE inventory SET Description = " + (clsSQL.ToSql(txtInput1.Text) + (", CurrentPrice = " + (clsSQL.ToSql(decimal.Parse(txtInput2.Text)) + (", DateMade = " + (clsSQL.ToSql(DateTime.Parse(txtInput3.Text)) + (" WHERE ID = " + clsSQL.ToSql(inventory.ID))))))));
         resetForm();
         mInventory = mDB.loadInventory("select * from inventory");
         displayInventory();

@@ -109,7 +109,7 @@ public partial class frmPreferences : Form
     private void btnCancel_Click(object sender, EventArgs e)
     {
         main.Enabled = true;
-        main.TopMost = true;
+        main.BringToFront();
         this.Close();
     }
     #endregion

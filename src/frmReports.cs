@@ -29,6 +29,11 @@ public partial class frmReports : Form
     private decimal sumColumn(string column)
     {
         decimal sum = 0;
+        // a report whose query failed has no table and adds up to 0
+        if (mData.Tables.Count == 0)
+        {
+            return sum;
+        }
         foreach (DataRow row in mData.Tables[0].Rows)
         {
             if (row[column] != DBNull.Value)
@@ -101,7 +106,7 @@ public partial class frmReports : Form
     private void btnClose_Click(object sender, EventArgs e)
     {
         main.Enabled = true;
-        main.TopMost = true;
+        main.BringToFront();
         this.Close();
     }
     #endregion

@@ -109,7 +109,7 @@ public class OrderTests : clsUiTest
             Find<TextBox>(dialog, "txtCustomerZip").Text = "13S01";
             Find<Button>(dialog, "btnAdd").PerformClick();
             stayedOpen = dialog.Visible;
-            Find<TextBox>(dialog, "txtCustomerZip").Text = "13501";
+            Find<TextBox>(dialog, "txtCustomerZip").Text = "03501";
             Find<Button>(dialog, "btnAdd").PerformClick();
         });
 
@@ -117,7 +117,7 @@ public class OrderTests : clsUiTest
 
         Assert.True(stayedOpen);
         Assert.Equal(new[] { "Please enter a valid customer zip code" }, Messages);
-        Assert.Equal(1, Query("SELECT * FROM customer WHERE CustomerName = 'Cy Day' AND CustomerZip = '13501'").Rows.Count);
+        Assert.Equal(1, Query("SELECT * FROM customer WHERE CustomerName = 'Cy Day' AND CustomerZip = '03501'").Rows.Count);
         Assert.Equal("Cy Day", Find<ComboBox>("cboCustomer").Text);
     }
 

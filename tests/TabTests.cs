@@ -17,10 +17,11 @@ public class TabTests : clsUiTest
         Click("btnCustomer");
         Assert.Equal(2, Grid.Rows.Count);
 
-        Type("Cy Day", "3 Pine St", "Utica", "ny", "13501");
+        Type("Cy Day", "3 Pine St", "Utica", "ny", "03501");
         Click("btnAdd");
         Assert.Equal(3, Grid.Rows.Count);
         Assert.Equal("NY", Cell(2, "Customer State"));
+        Assert.Equal("03501", Cell(2, "Customer Zip"));
 
         SelectRow(2);
         Assert.Equal("Cy Day", Find<TextBox>("txtInput1").Text);
@@ -79,6 +80,10 @@ public class TabTests : clsUiTest
 
         SelectRow(row);
         Assert.Equal("04/05/2026", Find<TextBox>("txtInput3").Text);
+        Type(null, "abc");
+        Click("btnEdit");
+        Assert.Equal(new[] { "Please enter a current price between 1 and 9,999,999." }, Messages);
+        Messages.Clear();
         Type(null, "11");
         Click("btnEdit");
         Assert.Equal(11m, Query("SELECT CurrentPrice FROM inventory WHERE Description = 'Teal Cup'").Rows[0][0]);
@@ -123,9 +128,13 @@ public class TabTests : clsUiTest
 
         SelectRow(rowOf("Expense Type", "Packing"));
         Assert.Equal("box and tape", Find<TextBox>("txtInput4").Text);
+        Type(null, "abc");
+        Click("btnEdit");
+        Assert.Equal(new[] { "Please enter an expense amount between 1 and 9,999,999" }, Messages);
         Type(null, "3", null, "tape only");
         Click("btnEdit");
         Assert.Equal(new object[] { 3m, "tape only" }, Query("SELECT ExpenseAmount, ExpenseNotes FROM expense WHERE ExpenseType = 'Packing'").Rows[0].ItemArray);
+        Assert.Single(Messages);
     }
 
     [Fact]
