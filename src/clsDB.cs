@@ -155,8 +155,8 @@ public class clsDB
 
             while (results.Read())
             {
-                clsOrder money = new clsOrder(this, results);     // Create a new order object based on the results passed in.
-                data.Add(money);                     // Add that object into the array list
+                clsOrder order = new clsOrder(this, results);     // Create a new order object based on the results passed in.
+                data.Add(order);                     // Add that object into the array list
             }
 
         }
@@ -193,8 +193,8 @@ public class clsDB
             {
                 // Unlike the other loaders, clsCustomer is built from the reader alone, without
                 // this clsDB.
-                clsCustomer money = new clsCustomer(results);     // Create a new customer object based on the results passed in.
-                data.Add(money);                     // Add that object into the array list
+                clsCustomer customer = new clsCustomer(results);     // Create a new customer object based on the results passed in.
+                data.Add(customer);                     // Add that object into the array list
             }
 
         }
@@ -226,8 +226,8 @@ public class clsDB
 
             while (results.Read())
             {
-                clsInventory money = new clsInventory(this, results);     // Create a new inventory object based on the results passed in.
-                data.Add(money);                     // Add that object into the array list
+                clsInventory inventory = new clsInventory(this, results);     // Create a new inventory object based on the results passed in.
+                data.Add(inventory);                     // Add that object into the array list
             }
 
         }
@@ -259,8 +259,8 @@ public class clsDB
 
             while (results.Read())
             {
-                clsExpense money = new clsExpense(this, results);     // Create a new expense object based on the results passed in.
-                data.Add(money);                     // Add that object into the array list
+                clsExpense expense = new clsExpense(this, results);     // Create a new expense object based on the results passed in.
+                data.Add(expense);                     // Add that object into the array list
             }
 
         }

@@ -118,7 +118,7 @@ public partial class frmAddCustomer : Form
                 clsSQL.ToSql(customerState) + ", " + clsSQL.ToSql(customerZip) + ")";
 
             // add the customer
-            int rowsAffected = main.DB.addDB(sql);
+            int customerID = main.DB.addDB(sql);
 
             // refresh our main list of customer objects
             main.mCustomers = main.DB.loadCustomer("select * from customer");
@@ -127,7 +127,7 @@ public partial class frmAddCustomer : Form
             main.loadOrderCombo();
 
             // select the customer just added
-            main.selectCustomer(rowsAffected);
+            main.selectCustomer(customerID);
 
         }
 

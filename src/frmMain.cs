@@ -738,8 +738,8 @@ public class frmMain : Form {
         decimal amount = decimal.Parse(this.txtInput2.Text);
         string notes = this.txtInput4.Text;
         DateTime date = DateTime.Parse(this.txtInput3.Text);
-        int x = int.Parse(orderid);
-        string sqlSMT = ("INSERT INTO Expense (OrderID, ExpenseType, ExpenseAmount, ExpenseNotes, ExpenseDate) VALUES (" + (clsSQL.ToSql(x) + (", " + (clsSQL.ToSql(type) + (", " + (clsSQL.ToSql(amount) + (", " + (clsSQL.ToSql(notes) + (", " + (clsSQL.ToSql(date) + ")"))))))))));
+        int orderID = int.Parse(orderid);
+        string sqlSMT = ("INSERT INTO Expense (OrderID, ExpenseType, ExpenseAmount, ExpenseNotes, ExpenseDate) VALUES (" + (clsSQL.ToSql(orderID) + (", " + (clsSQL.ToSql(type) + (", " + (clsSQL.ToSql(amount) + (", " + (clsSQL.ToSql(notes) + (", " + (clsSQL.ToSql(date) + ")"))))))))));
         mDB.modifyDB(sqlSMT);
         mExpenses = mDB.loadObjects("select * from expense order by OrderID", typeof(clsExpense));
         this.resetForm();
