@@ -137,8 +137,6 @@ class clsdataViewInterface
     //Show the reports and return a data set so we can get the total from that show
     public static void displayReports(frmMain main, string sql, DataGridView view, out DataSet data)
     {
-        OleDbConnection conn = new OleDbConnection();
-
         data = main.DB.loadDataSet(sql);
         // The grid takes its columns from whatever the report query selects.
         view.AutoGenerateColumns = true;
@@ -147,8 +145,6 @@ class clsdataViewInterface
         {
             view.DataSource = data.Tables[0];
         }
-
-        conn.Close();
     }
 
 

@@ -645,7 +645,6 @@ public class frmMain : Form {
 
         String sqlSMT = ("UPDATE [Order] SET InventoryID=" + (clsSQL.ToSql(inventory.ID) + (",CustomerID=" + (clsSQL.ToSql(customer.ID) + (",DateSold=" + (clsSQL.ToSql(date) + (" WHERE ID = " + (clsSQL.ToSql(order.ID)))))))));
         mDB.modifyDB(sqlSMT);
-        sqlSMT = ("UPDATE expense SET ExpenseAmount = " + (clsSQL.ToSql(shipping) + (" WHERE ID = " + clsSQL.ToSql(order.ExpenseShippingID))));
         mDB.modifyDB(("UPDATE expense SET ExpenseAmount = " + (clsSQL.ToSql(paypalFee) + (" WHERE ID = " + clsSQL.ToSql(order.ExpensePayPalID)))));
         mDB.modifyDB(("UPDATE expense SET ExpenseAmount = " + (clsSQL.ToSql(shipping) + (" WHERE ID = " + clsSQL.ToSql(order.ExpenseShippingID)))));
         mOrders = mDB.loadOrder("SELECT * FROM [order]")  ;

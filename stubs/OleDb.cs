@@ -1,8 +1,8 @@
 // The stand-in for Access's OLE DB provider, compiled in only where the build isn't on Windows:
 // Mono does not implement System.Data.OleDb and Access's database engine can't be had there. These
-// four classes take the program's calls, with only the members that clsDB and clsdataViewInterface
-// use, and hand them on to SQLite (Mono.Data.Sqlite) on the file that the connection string's
-// Data Source names. Values come back typed as Access's provider gives them.
+// four classes take the program's calls, with only the members that clsDB uses, and hand them on
+// to SQLite (Mono.Data.Sqlite) on the file that the connection string's Data Source names. Values
+// come back typed as Access's provider gives them.
 using System.Collections.Generic;
 using System.Data.Common;
 using Mono.Data.Sqlite;
@@ -12,10 +12,6 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         internal SqliteConnection mConnection;
-
-        public OleDbConnection()
-        {
-        }
 
         public OleDbConnection(string connectionString)
         {
@@ -39,10 +35,7 @@ namespace System.Data.OleDb
 
         public void Close()
         {
-            if (mConnection != null)
-            {
-                mConnection.Close();
-            }
+            mConnection.Close();
         }
     }
 
