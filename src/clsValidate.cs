@@ -203,7 +203,7 @@ class clsValidate
         // This is the opposite of what the clsCustomer does, allowing the
         // user to select the combobox instead of entering the ID directly.
 
-        if ( ((clscboInterface)cboInput.SelectedItem) == null)
+        if (cboInput.SelectedItem == null)
         {
             cboInput.Focus();
             return false;
@@ -231,7 +231,7 @@ class clsValidate
         controlName = cboInput.Name.Substring(3);
         userInput = new clsInventory();
 
-        if ( ((clscboInterface)cboInput.SelectedItem) == null)
+        if (cboInput.SelectedItem == null)
         {
             cboInput.Focus();
             return false;
